@@ -219,7 +219,7 @@ namespace Search
         /// <summary>
         /// KeyPreview is true, so the form sees these keys before the focused control. Enter
         /// therefore runs the launch logic even while the text box has focus. Each key is tested on
-        /// its own, and there is no F8 handler even though the help label lists it.
+        /// its own.
         /// </summary>
         private void Form1_KeyDown_1(object sender, KeyEventArgs e)
         {
@@ -242,9 +242,7 @@ namespace Search
 
                             // A search is sent only when the checkbox caption still equals the
                             // bundle's caption. If Form1_Load left the "not detected" text,
-                            // nothing is sent even when the box is checked. Only Google and Yahoo
-                            // are handled on Enter; Aol and Bing captions can be set but never
-                            // searched.
+                            // nothing is sent even when the box is checked.
                             if (Properties.Settings.Default.FileBay2 == "Google")
                             {
                                 if (checkBox1.Text == GoogleBundle.BoxSearchText)
@@ -274,6 +272,36 @@ namespace Search
                                         if (checkBox2.Checked == true)
                                             Process.Start(@"C:\Program Files (x86)\Mozilla Firefox\firefox.exe", YahooBundle.Image + Uri.EscapeDataString(textBox1.Text));
                                     }
+                            }
+
+                            if (Properties.Settings.Default.FileBay2 == "Aol")
+                            {
+                                if (checkBox1.Text == AolBundle.AOLSearchText)
+                                {
+                                    if (checkBox1.Checked == true)
+                                        Process.Start(@"C:\Program Files (x86)\Mozilla Firefox\firefox.exe", AolBundle.Search + Uri.EscapeDataString(textBox1.Text));
+                                }
+
+                                if (checkBox2.Text == AolBundle.AOLImageText)
+                                {
+                                    if (checkBox2.Checked == true)
+                                        Process.Start(@"C:\Program Files (x86)\Mozilla Firefox\firefox.exe", AolBundle.Image + Uri.EscapeDataString(textBox1.Text));
+                                }
+                            }
+
+                            if (Properties.Settings.Default.FileBay2 == "Bing")
+                            {
+                                if (checkBox1.Text == BingBundle.BingSearchText)
+                                {
+                                    if (checkBox1.Checked == true)
+                                        Process.Start(@"C:\Program Files (x86)\Mozilla Firefox\firefox.exe", BingBundle.Search + Uri.EscapeDataString(textBox1.Text));
+                                }
+
+                                if (checkBox2.Text == BingBundle.BingImageText)
+                                {
+                                    if (checkBox2.Checked == true)
+                                        Process.Start(@"C:\Program Files (x86)\Mozilla Firefox\firefox.exe", BingBundle.Image + Uri.EscapeDataString(textBox1.Text));
+                                }
                             }
 
                         }
@@ -327,6 +355,7 @@ namespace Search
             if (e.KeyCode == Keys.F5) Process.Start(@"C:\Windows\system32\Taskmgr.exe");
             if (e.KeyCode == Keys.F6) Process.Start(@"C:\Program Files (x86)\Internet Explorer\iexplore.exe");
             if (e.KeyCode == Keys.F7) Process.Start(@"C:\Program Files (x86)\Mozilla Firefox\firefox.exe");
+            if (e.KeyCode == Keys.F8) Process.Start(@"C:\Program Files (x86)\Google\Chrome\Application\chrome.exe");
         }
 
         private void label1_Click(object sender, EventArgs e)

@@ -128,16 +128,14 @@ namespace debug
                 }
 
 
-            // The provider blocks run in order, and each one's else hides textBox1. So the final
-            // visibility and text come from the last block that runs, Google.
+            // The designer hides textBox1; only the chosen provider's block shows it, with that
+            // provider's text.
             if (debug.Properties.Settings.Default.Yahoo == true)//search")
             {
                 textBox1.Visible = true;
                 textBox1.Text = Core.YahooSearchText;
                 Seearch.Text = Core.YahooImageText;
             }
-            else
-                textBox1.Visible = false;
             // Clear runs whether or not the provider is on, so Seearch always ends Form1_Load
             // empty.
             Seearch.Clear();
@@ -148,8 +146,6 @@ namespace debug
                 textBox1.Text = Core.BingSearchtext;
                 Seearch.Text = Core.BingImageText;
             }
-            else
-                textBox1.Visible = false;
             Seearch.Clear();
 
 
@@ -164,8 +160,6 @@ namespace debug
                 textBox1.Text = Core.MsnSearchText;
                 Seearch.Text = Core.MsnImageText;
             }
-            else
-                textBox1.Visible = false;
             Seearch.Clear();
 
 
@@ -175,8 +169,6 @@ namespace debug
                 textBox1.Text = Core.GoogleSearchText;
                 Seearch.Text = Core.GoogleImageText;
             }
-            else
-                textBox1.Visible = false;
             Seearch.Clear();
 
 
