@@ -37,7 +37,16 @@ namespace AutoUpdaterDotNET
             {
                 if (MessageBox.Show("Version " + offered + " is available; you have version " + installed + ". Update now?",
                         "Update available", MessageBoxButtons.YesNo, MessageBoxIcon.Information) == DialogResult.Yes)
-                    Process.Start(url);
+                {
+                    try
+                    {
+                        Process.Start(url);
+                    }
+                    catch (Exception ex)
+                    {
+                        MessageBox.Show(ex.Message, "Update check failed", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    }
+                }
             }
             else
             {
