@@ -17,40 +17,28 @@ namespace AutoUpdaterDotNET
         /// </summary>
         public static void Start(string appCastUrl)
         {
-            Version offered, installed;
-            string url;
             try
             {
                 var appCast = new XmlDocument();
                 using (var client = new WebClient())
                     appCast.LoadXml(client.DownloadString(appCastUrl));
-                offered = new Version(appCast.SelectSingleNode("//item/version").InnerText.Trim());
-                url = appCast.SelectSingleNode("//item/url").InnerText.Trim();
-                installed = Assembly.GetEntryAssembly().GetName().Version;
+                var offered = new Version(appCast.SelectSingleNode("//item/version").InnerText.Trim());
+                var url = appCast.SelectSingleNode("//item/url").InnerText.Trim();
+                var installed = Assembly.GetEntryAssembly().GetName().Version;
+                if (offered > installed)
+                {
+                    if (MessageBox.Show("Version " + offered + " is available; you have version " + installed + ". Update now?",
+                            "Update available", MessageBoxButtons.YesNo, MessageBoxIcon.Information) == DialogResult.Yes)
+                        Process.Start(url);
+                }
+                else
+                {
+                    MessageBox.Show("You are using the latest version (" + installed + ").", "No update available");
+                }
             }
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message, "Update check failed", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                return;
-            }
-            if (offered > installed)
-            {
-                if (MessageBox.Show("Version " + offered + " is available; you have version " + installed + ". Update now?",
-                        "Update available", MessageBoxButtons.YesNo, MessageBoxIcon.Information) == DialogResult.Yes)
-                {
-                    try
-                    {
-                        Process.Start(url);
-                    }
-                    catch (Exception ex)
-                    {
-                        MessageBox.Show(ex.Message, "Update check failed", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                    }
-                }
-            }
-            else
-            {
-                MessageBox.Show("You are using the latest version (" + installed + ").", "No update available");
             }
         }
     }
