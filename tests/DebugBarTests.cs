@@ -96,6 +96,8 @@ namespace tests
             settings.ActivateWeb = true;
             Key(bar, Keys.Enter);
             Assert.Equal(new[] { "/Program Files/Mozilla Firefox/firefox.exe weather" }, Launches(1));
+            bar.firefox = @"C:\Program Files\Missing Firefox\firefox.exe";
+            Assert.Equal(new[] { "Cannot find the specified file" }, Boxes(() => Key(bar, Keys.Enter)));
         }
 
         [Fact]

@@ -11,7 +11,7 @@ namespace debug
     {
         /// <summary>
         /// Fixed install paths for each browser. Process.Start on one of these throws
-        /// Win32Exception if that exe is absent, and nothing here catches it.
+        /// Win32Exception if that exe is absent, and Form1_KeyDown shows it in an error box.
         /// </summary>
         public string Chromex86 = "C:\\Program Files (x86)\\Google\\Chrome\\Application\\chrome.exe";
         public string Chrome = "C:\\Program Files\\Google\\Chrome\\Application\\chrome.exe";
@@ -80,14 +80,21 @@ namespace debug
                     // Each browser flag is tested on its own, and every flag that is true launches
                     // its browser. The menu handlers clear the other flags, so normally only one
                     // starts.
-                    if (debug.Properties.Settings.Default.FireFox86)
-                       Process.Start(firefox86, Seearch.Text);
-                    if (debug.Properties.Settings.Default.FireFox)
-                        Process.Start(firefox, Seearch.Text);
-                    if (debug.Properties.Settings.Default.Chromex86)
-                        Process.Start(Chromex86, Seearch.Text);
-                    if (debug.Properties.Settings.Default.Chrome)
-                        Process.Start(Chrome, Seearch.Text);
+                    try
+                    {
+                        if (debug.Properties.Settings.Default.FireFox86)
+                           Process.Start(firefox86, Seearch.Text);
+                        if (debug.Properties.Settings.Default.FireFox)
+                            Process.Start(firefox, Seearch.Text);
+                        if (debug.Properties.Settings.Default.Chromex86)
+                            Process.Start(Chromex86, Seearch.Text);
+                        if (debug.Properties.Settings.Default.Chrome)
+                            Process.Start(Chrome, Seearch.Text);
+                    }
+                    catch (Exception ex)
+                    {
+                        MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Stop);
+                    }
                 }
             }
         }
