@@ -56,13 +56,16 @@ namespace tests
         }
 
         [Fact]
-        public void G6_SetYesWritesTheMarkerOfTheInstalledBrowser()
+        public void G6_SetYesWritesTheMarkerOfTheInstalledBrowser_AgainOnASecondClick()
         {
             File.WriteAllText(@"C:\Program Files (x86)\Google\Chrome\Application\chrome.exe", "");
             File.WriteAllText(@"C:\Program Files\Mozilla Firefox\firefox.exe", "");
             GUI gui = Open(new GUI());
-            Item(gui, "yesToolStripMenuItem").PerformClick();
-            Item(gui, "yesToolStripMenuItem1").PerformClick();
+            for (int click = 0; click < 2; click++)
+            {
+                Item(gui, "yesToolStripMenuItem").PerformClick();
+                Item(gui, "yesToolStripMenuItem1").PerformClick();
+            }
             Assert.Equal("Google Chrome (x86)", gui.web.Text);
             Assert.True(File.Exists("Chrome(x86)"));
             Assert.True(File.Exists("firefox"));

@@ -210,13 +210,13 @@ namespace Search
             if (File.Exists(Chromex86))
             {
                 web.Text = "Google Chrome (x86)";
-                File.Create("Chrome(x86)");
+                File.Create("Chrome(x86)").Close();
 
             }
             else if (File.Exists(Chrome))
             {
                 web.Text = "Google Chrome";
-                File.Create("Chrome");
+                File.Create("Chrome").Close();
             }
             
                
@@ -232,12 +232,12 @@ namespace Search
         {
             if (File.Exists(firefox86))
             {
-                File.Create("firefox86");
+                File.Create("firefox86").Close();
 
             }
             else if (File.Exists(firefox))
             {
-                File.Create("firefox");
+                File.Create("firefox").Close();
             }
         }
     }
