@@ -83,13 +83,14 @@ namespace tests
         }
 
         [Fact]
-        public void S6_ActivateWebStartsFirefoxWithTheText()
+        public void S6_ActivateWebStartsFirefoxWithTheText_ByEnterAndByTheButton()
         {
             Form1 bar = Bar();
             Get<CheckBox>(bar, "WeBox").Checked = true;
             Get<TextBox>(bar, "textBox1").Text = "red \"fox\"";
             Key(bar, Keys.Enter);
-            Assert.Equal(new[] { Firefox + " red fox" }, Launches(1));
+            Get<Button>(bar, "button1").PerformClick();
+            Assert.Equal(new[] { Firefox + " red fox", Firefox + " red fox" }, Launches(2));
         }
 
         [Theory]
@@ -98,13 +99,14 @@ namespace tests
         [InlineData("Aol", "checkBox1", "http://aol.com/search?=red%20fox")]
         [InlineData("Bing", "checkBox2", "http://bing.com/image?=red%20fox")]
         [InlineData("Yes", "checkBox1", null)]
-        public void S6_EnterSearchesTheEngineOfTheCheckedBox(string engine, string box, string url)
+        public void S6_EnterAndTheButtonSearchTheEngineOfTheCheckedBox(string engine, string box, string url)
         {
             Form1 bar = Bar(engine);
             Get<CheckBox>(bar, box).Checked = true;
             Get<TextBox>(bar, "textBox1").Text = "red fox";
             Key(bar, Keys.Enter);
-            Assert.Equal(url == null ? new string[0] : new[] { Firefox + " " + url }, Launches(url == null ? 0 : 1));
+            Get<Button>(bar, "button1").PerformClick();
+            Assert.Equal(url == null ? new string[0] : new[] { Firefox + " " + url, Firefox + " " + url }, Launches(url == null ? 0 : 2));
         }
 
         [Fact]

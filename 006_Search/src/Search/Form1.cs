@@ -171,12 +171,72 @@ namespace Search
             {
                 if (File.Exists("Default.dll") == true)
                 {
-                    // The empty try means the finally always runs. The keyword checks below run on
+                    // The web searches run as on Enter; the keyword checks in the finally run on
                     // every click while Default.dll exists.
                     try
                     {
+                        if (WeBox.Checked == true)
+                            Process.Start(@"C:\Program Files (x86)\Mozilla Firefox\firefox.exe", "\"" + textBox1.Text.Replace("\"", "") + "\"");
 
+                        if (Properties.Settings.Default.FileBay2 == "Google")
+                        {
+                            if (checkBox1.Text == GoogleBundle.BoxSearchText)
+                            {
+                                if (checkBox1.Checked == true)
+                                    Process.Start(@"C:\Program Files (x86)\Mozilla Firefox\firefox.exe", GoogleBundle.Search + Uri.EscapeDataString(textBox1.Text));
+                            }
 
+                            if (checkBox2.Text == GoogleBundle.BoxImageText)
+                            {
+                                if (checkBox2.Checked == true)
+                                    Process.Start(@"C:\Program Files (x86)\Mozilla Firefox\firefox.exe", GoogleBundle.Image + Uri.EscapeDataString(textBox1.Text));
+                            }
+                        }
+
+                        if (Properties.Settings.Default.FileBay2 == "Yahoo")
+                        {
+                            if (checkBox1.Text == YahooBundle.YahooSeachText)
+                            {
+                                if (checkBox1.Checked == true)
+                                    Process.Start(@"C:\Program Files (x86)\Mozilla Firefox\firefox.exe", YahooBundle.Search + Uri.EscapeDataString(textBox1.Text));
+                            }
+
+                            if (checkBox2.Text == YahooBundle.YahooImageText)
+                            {
+                                if (checkBox2.Checked == true)
+                                    Process.Start(@"C:\Program Files (x86)\Mozilla Firefox\firefox.exe", YahooBundle.Image + Uri.EscapeDataString(textBox1.Text));
+                            }
+                        }
+
+                        if (Properties.Settings.Default.FileBay2 == "Aol")
+                        {
+                            if (checkBox1.Text == AolBundle.AOLSearchText)
+                            {
+                                if (checkBox1.Checked == true)
+                                    Process.Start(@"C:\Program Files (x86)\Mozilla Firefox\firefox.exe", AolBundle.Search + Uri.EscapeDataString(textBox1.Text));
+                            }
+
+                            if (checkBox2.Text == AolBundle.AOLImageText)
+                            {
+                                if (checkBox2.Checked == true)
+                                    Process.Start(@"C:\Program Files (x86)\Mozilla Firefox\firefox.exe", AolBundle.Image + Uri.EscapeDataString(textBox1.Text));
+                            }
+                        }
+
+                        if (Properties.Settings.Default.FileBay2 == "Bing")
+                        {
+                            if (checkBox1.Text == BingBundle.BingSearchText)
+                            {
+                                if (checkBox1.Checked == true)
+                                    Process.Start(@"C:\Program Files (x86)\Mozilla Firefox\firefox.exe", BingBundle.Search + Uri.EscapeDataString(textBox1.Text));
+                            }
+
+                            if (checkBox2.Text == BingBundle.BingImageText)
+                            {
+                                if (checkBox2.Checked == true)
+                                    Process.Start(@"C:\Program Files (x86)\Mozilla Firefox\firefox.exe", BingBundle.Image + Uri.EscapeDataString(textBox1.Text));
+                            }
+                        }
                     }
                     finally
                     {
