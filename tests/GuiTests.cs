@@ -1,5 +1,8 @@
+using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Net;
 using System.Windows.Forms;
 using Search;
 using Xunit;
@@ -79,15 +82,30 @@ namespace tests
             Assert.Equal(new[] { "Mini-Game Coming Soon" }, Boxes(() => Item(gui, "paRAComingSoonToolStripMenuItem").PerformClick()));
         }
 
-        [Fact]
-        public void G8_UpdateByMsi_NoShowsAnEmptyBox_YesRunsTheCheck()
+        /// <summary>Answers every request to the update server by noting its address and failing.</summary>
+        class UpdateServer : IWebRequestCreate
         {
+            public static readonly List<string> Asked = new List<string>();
+            static UpdateServer() => WebRequest.RegisterPrefix("https://updates.example/", new UpdateServer());
+            public WebRequest Create(Uri uri)
+            {
+                Asked.Add(uri.ToString());
+                throw new WebException("offline");
+            }
+        }
+
+        [Fact]
+        public void G8_UpdateBy_NoShowsAnEmptyBox_YesChecksTheAppcastOverHttps()
+        {
+            UpdateServer.Asked.Clear();
             GUI gui = Open(new GUI());
             var no = Boxes(() => Item(gui, "mSIToolStripMenuItem").PerformClick(), DialogResult.No);
             Assert.Equal(new[] { "If you can't install updates by a installer please use the .zip option. Continue?", "" }, no);
             var yes = Boxes(() => Item(gui, "mSIToolStripMenuItem").PerformClick(), DialogResult.Yes);
             Assert.Equal(2, yes.Count);
             Assert.NotEqual("", yes[1]);
+            Boxes(() => Item(gui, "zIPToolStripMenuItem").PerformClick(), DialogResult.Yes);
+            Assert.Equal(new[] { "https://updates.example/Beta/Update.xml", "https://updates.example/Beta/Update2.xml" }, UpdateServer.Asked);
         }
     }
 }

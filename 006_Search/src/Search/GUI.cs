@@ -91,7 +91,7 @@ namespace Search
             DialogResult result = MessageBox.Show("If you can't install updates by a installer please use the .zip option. Continue?", "Warning", MessageBoxButtons.YesNo, MessageBoxIcon.Information);
                 if (result == DialogResult.Yes)
                 {
-                    AutoUpdater.Start("http://updates.example/Beta/Update.xml");
+                    AutoUpdater.Start("https://updates.example/Beta/Update.xml");
                 }
                 if (result == DialogResult.No)
                 {
@@ -105,7 +105,7 @@ namespace Search
             DialogResult result = MessageBox.Show("If you don't want to manually install updates  please use the .MSI option. Continue?", "Warning", MessageBoxButtons.YesNo, MessageBoxIcon.Information);
             if (result == DialogResult.Yes)
             {
-                AutoUpdater.Start("http://updates.example/Beta/Update2.xml");
+                AutoUpdater.Start("https://updates.example/Beta/Update2.xml");
             }
             if (result == DialogResult.No)
             {
