@@ -58,16 +58,20 @@ namespace Search
         {
             string filename = "Location.dat";
 
-            StreamReader file = new StreamReader(filename);
-            for (int j = 1; j < line; j++) file.ReadLine();
-            return file.ReadLine();
+            using (StreamReader file = new StreamReader(filename))
+            {
+                for (int j = 1; j < line; j++) file.ReadLine();
+                return file.ReadLine();
+            }
         }
         public string CustomFile(int line)
         {
             string customfile = "Custom.dat";
-            StreamReader divit = new StreamReader(customfile);
-            for (int k = 1; k < line; k++) divit.ReadLine();
-            return divit.ReadLine();
+            using (StreamReader divit = new StreamReader(customfile))
+            {
+                for (int k = 1; k < line; k++) divit.ReadLine();
+                return divit.ReadLine();
+            }
         }
 
         private void loginToolStripMenuItem_Click(object sender, EventArgs e)
