@@ -93,10 +93,13 @@ namespace Search
             {
                 if (File.Exists(Properties.Settings.Default.FileBay1) == true)
                 {
-                    // The same file is loaded into two separate Bitmaps. Each one keeps its own
-                    // handle on the file.
-                    pictureBox1.Image = new Bitmap(@Properties.Settings.Default.FileBay1);
-                    label1.Image = new Bitmap(@Properties.Settings.Default.FileBay1);
+                    // The file is loaded once and copied into two separate Bitmaps, so it is
+                    // not kept open while the bar runs.
+                    using (Bitmap image = new Bitmap(@Properties.Settings.Default.FileBay1))
+                    {
+                        pictureBox1.Image = new Bitmap(image);
+                        label1.Image = new Bitmap(image);
+                    }
 
                 }
             }

@@ -269,9 +269,12 @@ namespace debug
             {
                 // The Bitmap keeps the chosen file open while it is in use, so that file cannot be
                 // moved or deleted meanwhile. StretchImage fits the image to the 415x84 banner.
+                // The skin it replaces is disposed, which releases that one's file.
+                if (pictureBox1.Image != null) pictureBox1.Image.Dispose();
                 pictureBox1.Image = new Bitmap(dialog.FileName);
 
             }
+            dialog.Dispose();
         }
         private void Web_CheckedChanged(object sender, EventArgs e)
         {
