@@ -168,6 +168,81 @@ namespace Search
         }
 
 
+        /// <summary>
+        /// Sends the searches that Enter and the Search button ask for: the text itself with
+        /// "Activate Web", and the engine's search or image address for a checked engine box.
+        /// </summary>
+        private void SearchWeb()
+        {
+            if (WeBox.Checked == true)
+                Process.Start(@"C:\Program Files (x86)\Mozilla Firefox\firefox.exe", "\"" + textBox1.Text.Replace("\"", "") + "\"");
+
+            // A search is sent only when the checkbox caption still equals the
+            // bundle's caption. If Form1_Load left the "not detected" text,
+            // nothing is sent even when the box is checked.
+            if (Properties.Settings.Default.FileBay2 == "Google")
+            {
+                if (checkBox1.Text == GoogleBundle.BoxSearchText)
+                {
+                    if (checkBox1.Checked == true)
+                        Process.Start(@"C:\Program Files (x86)\Mozilla Firefox\firefox.exe", GoogleBundle.Search + Uri.EscapeDataString(textBox1.Text));
+                }
+
+                if (checkBox2.Text == GoogleBundle.BoxImageText)
+                {
+                    if (checkBox2.Checked == true)
+                        Process.Start(@"C:\Program Files (x86)\Mozilla Firefox\firefox.exe", GoogleBundle.Image + Uri.EscapeDataString(textBox1.Text));
+                }
+            }
+
+
+            if (Properties.Settings.Default.FileBay2 == "Yahoo")
+            {
+                if (checkBox1.Text == YahooBundle.YahooSeachText)
+                    {
+                        if (checkBox1.Checked == true)
+                            Process.Start(@"C:\Program Files (x86)\Mozilla Firefox\firefox.exe", YahooBundle.Search + Uri.EscapeDataString(textBox1.Text));
+                    }
+
+                if (checkBox2.Text == YahooBundle.YahooImageText)
+                    {
+                        if (checkBox2.Checked == true)
+                            Process.Start(@"C:\Program Files (x86)\Mozilla Firefox\firefox.exe", YahooBundle.Image + Uri.EscapeDataString(textBox1.Text));
+                    }
+            }
+
+            if (Properties.Settings.Default.FileBay2 == "Aol")
+            {
+                if (checkBox1.Text == AolBundle.AOLSearchText)
+                {
+                    if (checkBox1.Checked == true)
+                        Process.Start(@"C:\Program Files (x86)\Mozilla Firefox\firefox.exe", AolBundle.Search + Uri.EscapeDataString(textBox1.Text));
+                }
+
+                if (checkBox2.Text == AolBundle.AOLImageText)
+                {
+                    if (checkBox2.Checked == true)
+                        Process.Start(@"C:\Program Files (x86)\Mozilla Firefox\firefox.exe", AolBundle.Image + Uri.EscapeDataString(textBox1.Text));
+                }
+            }
+
+            if (Properties.Settings.Default.FileBay2 == "Bing")
+            {
+                if (checkBox1.Text == BingBundle.BingSearchText)
+                {
+                    if (checkBox1.Checked == true)
+                        Process.Start(@"C:\Program Files (x86)\Mozilla Firefox\firefox.exe", BingBundle.Search + Uri.EscapeDataString(textBox1.Text));
+                }
+
+                if (checkBox2.Text == BingBundle.BingImageText)
+                {
+                    if (checkBox2.Checked == true)
+                        Process.Start(@"C:\Program Files (x86)\Mozilla Firefox\firefox.exe", BingBundle.Image + Uri.EscapeDataString(textBox1.Text));
+                }
+            }
+        }
+
+
         private void button1_Click(object sender, EventArgs e)
         {
             try
@@ -178,68 +253,7 @@ namespace Search
                     // every click while Default.dll exists.
                     try
                     {
-                        if (WeBox.Checked == true)
-                            Process.Start(@"C:\Program Files (x86)\Mozilla Firefox\firefox.exe", "\"" + textBox1.Text.Replace("\"", "") + "\"");
-
-                        if (Properties.Settings.Default.FileBay2 == "Google")
-                        {
-                            if (checkBox1.Text == GoogleBundle.BoxSearchText)
-                            {
-                                if (checkBox1.Checked == true)
-                                    Process.Start(@"C:\Program Files (x86)\Mozilla Firefox\firefox.exe", GoogleBundle.Search + Uri.EscapeDataString(textBox1.Text));
-                            }
-
-                            if (checkBox2.Text == GoogleBundle.BoxImageText)
-                            {
-                                if (checkBox2.Checked == true)
-                                    Process.Start(@"C:\Program Files (x86)\Mozilla Firefox\firefox.exe", GoogleBundle.Image + Uri.EscapeDataString(textBox1.Text));
-                            }
-                        }
-
-                        if (Properties.Settings.Default.FileBay2 == "Yahoo")
-                        {
-                            if (checkBox1.Text == YahooBundle.YahooSeachText)
-                            {
-                                if (checkBox1.Checked == true)
-                                    Process.Start(@"C:\Program Files (x86)\Mozilla Firefox\firefox.exe", YahooBundle.Search + Uri.EscapeDataString(textBox1.Text));
-                            }
-
-                            if (checkBox2.Text == YahooBundle.YahooImageText)
-                            {
-                                if (checkBox2.Checked == true)
-                                    Process.Start(@"C:\Program Files (x86)\Mozilla Firefox\firefox.exe", YahooBundle.Image + Uri.EscapeDataString(textBox1.Text));
-                            }
-                        }
-
-                        if (Properties.Settings.Default.FileBay2 == "Aol")
-                        {
-                            if (checkBox1.Text == AolBundle.AOLSearchText)
-                            {
-                                if (checkBox1.Checked == true)
-                                    Process.Start(@"C:\Program Files (x86)\Mozilla Firefox\firefox.exe", AolBundle.Search + Uri.EscapeDataString(textBox1.Text));
-                            }
-
-                            if (checkBox2.Text == AolBundle.AOLImageText)
-                            {
-                                if (checkBox2.Checked == true)
-                                    Process.Start(@"C:\Program Files (x86)\Mozilla Firefox\firefox.exe", AolBundle.Image + Uri.EscapeDataString(textBox1.Text));
-                            }
-                        }
-
-                        if (Properties.Settings.Default.FileBay2 == "Bing")
-                        {
-                            if (checkBox1.Text == BingBundle.BingSearchText)
-                            {
-                                if (checkBox1.Checked == true)
-                                    Process.Start(@"C:\Program Files (x86)\Mozilla Firefox\firefox.exe", BingBundle.Search + Uri.EscapeDataString(textBox1.Text));
-                            }
-
-                            if (checkBox2.Text == BingBundle.BingImageText)
-                            {
-                                if (checkBox2.Checked == true)
-                                    Process.Start(@"C:\Program Files (x86)\Mozilla Firefox\firefox.exe", BingBundle.Image + Uri.EscapeDataString(textBox1.Text));
-                            }
-                        }
+                        SearchWeb();
                     }
                     finally
                     {
@@ -300,73 +314,7 @@ namespace Search
                     {
                         try
                         {
-                            if (WeBox.Checked == true)
-                                Process.Start(@"C:\Program Files (x86)\Mozilla Firefox\firefox.exe", "\"" + textBox1.Text.Replace("\"", "") + "\"");
-
-                            // A search is sent only when the checkbox caption still equals the
-                            // bundle's caption. If Form1_Load left the "not detected" text,
-                            // nothing is sent even when the box is checked.
-                            if (Properties.Settings.Default.FileBay2 == "Google")
-                            {
-                                if (checkBox1.Text == GoogleBundle.BoxSearchText)
-                                {
-                                    if (checkBox1.Checked == true)
-                                        Process.Start(@"C:\Program Files (x86)\Mozilla Firefox\firefox.exe", GoogleBundle.Search + Uri.EscapeDataString(textBox1.Text));
-                                }
-
-                                if (checkBox2.Text == GoogleBundle.BoxImageText)
-                                {
-                                    if (checkBox2.Checked == true)
-                                        Process.Start(@"C:\Program Files (x86)\Mozilla Firefox\firefox.exe", GoogleBundle.Image + Uri.EscapeDataString(textBox1.Text));
-                                }
-                            }
-
-
-                            if (Properties.Settings.Default.FileBay2 == "Yahoo")
-                            {
-                                if (checkBox1.Text == YahooBundle.YahooSeachText)
-                                    {
-                                        if (checkBox1.Checked == true)
-                                            Process.Start(@"C:\Program Files (x86)\Mozilla Firefox\firefox.exe", YahooBundle.Search + Uri.EscapeDataString(textBox1.Text));
-                                    }
-                            
-                                if (checkBox2.Text == YahooBundle.YahooImageText)
-                                    {
-                                        if (checkBox2.Checked == true)
-                                            Process.Start(@"C:\Program Files (x86)\Mozilla Firefox\firefox.exe", YahooBundle.Image + Uri.EscapeDataString(textBox1.Text));
-                                    }
-                            }
-
-                            if (Properties.Settings.Default.FileBay2 == "Aol")
-                            {
-                                if (checkBox1.Text == AolBundle.AOLSearchText)
-                                {
-                                    if (checkBox1.Checked == true)
-                                        Process.Start(@"C:\Program Files (x86)\Mozilla Firefox\firefox.exe", AolBundle.Search + Uri.EscapeDataString(textBox1.Text));
-                                }
-
-                                if (checkBox2.Text == AolBundle.AOLImageText)
-                                {
-                                    if (checkBox2.Checked == true)
-                                        Process.Start(@"C:\Program Files (x86)\Mozilla Firefox\firefox.exe", AolBundle.Image + Uri.EscapeDataString(textBox1.Text));
-                                }
-                            }
-
-                            if (Properties.Settings.Default.FileBay2 == "Bing")
-                            {
-                                if (checkBox1.Text == BingBundle.BingSearchText)
-                                {
-                                    if (checkBox1.Checked == true)
-                                        Process.Start(@"C:\Program Files (x86)\Mozilla Firefox\firefox.exe", BingBundle.Search + Uri.EscapeDataString(textBox1.Text));
-                                }
-
-                                if (checkBox2.Text == BingBundle.BingImageText)
-                                {
-                                    if (checkBox2.Checked == true)
-                                        Process.Start(@"C:\Program Files (x86)\Mozilla Firefox\firefox.exe", BingBundle.Image + Uri.EscapeDataString(textBox1.Text));
-                                }
-                            }
-
+                            SearchWeb();
                         }
                         finally
                         {
