@@ -26,9 +26,10 @@ namespace tests
         [Fact]
         public void G2_UserLoadsTheBayCaptions_ABayStartsItsLocationLine()
         {
+            GUI gui = Open(new GUI());
+            Assert.Contains("Custom.dat", Assert.Single(Boxes(() => Item(gui, "loginToolStripMenuItem").PerformClick())));
             File.WriteAllLines("Custom.dat", new[] { "one", "two", "three", "four", "five" });
             File.WriteAllLines("Location.dat", new[] { @"C:\Windows\system32\Taskmgr.exe", @"C:\Program Files\Google\Chrome\Application\chrome.exe" });
-            GUI gui = Open(new GUI());
             Item(gui, "loginToolStripMenuItem").PerformClick();
             Assert.Equal("five", Item(gui, "bay5ToolStripMenuItem").Text);
             Item(gui, "bay2ToolStripMenuItem").PerformClick();

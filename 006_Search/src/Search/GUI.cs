@@ -76,11 +76,18 @@ namespace Search
 
         private void loginToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            bay1ToolStripMenuItem.Text = CustomFile(1);
-            bay2ToolStripMenuItem.Text = CustomFile(2);
-            bay3ToolStripMenuItem.Text = CustomFile(3);
-            bay4ToolStripMenuItem.Text = CustomFile(4);
-            bay5ToolStripMenuItem.Text = CustomFile(5);
+            try
+            {
+                bay1ToolStripMenuItem.Text = CustomFile(1);
+                bay2ToolStripMenuItem.Text = CustomFile(2);
+                bay3ToolStripMenuItem.Text = CustomFile(3);
+                bay4ToolStripMenuItem.Text = CustomFile(4);
+                bay5ToolStripMenuItem.Text = CustomFile(5);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Stop);
+            }
 
         }
 
@@ -138,27 +145,62 @@ namespace Search
         }
         private void bay1ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start(Location(1)); 
+            try
+            {
+                System.Diagnostics.Process.Start(Location(1)); 
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Stop);
+            }
         }
 
         private void bay2ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start(Location(2));
+            try
+            {
+                System.Diagnostics.Process.Start(Location(2));
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Stop);
+            }
         }
 
         private void bay3ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start(Location(3));
+            try
+            {
+                System.Diagnostics.Process.Start(Location(3));
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Stop);
+            }
         }
 
         private void bay4ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start(Location(4));
+            try
+            {
+                System.Diagnostics.Process.Start(Location(4));
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Stop);
+            }
         }
 
         private void bay5ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start(Location(5));
+            try
+            {
+                System.Diagnostics.Process.Start(Location(5));
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Stop);
+            }
         }
 
         private void enabledToolStripMenuItem_Click(object sender, EventArgs e)
