@@ -90,7 +90,7 @@ namespace tests
             settings.FireFox = true;
             settings.ActivateWeb = false;
             Form1 bar = Bar();
-            Get<TextBox>(bar, "Seearch").Text = "weather";
+            Get<TextBox>(bar, "Search").Text = "weather";
             Key(bar, Keys.Enter);
             Assert.Empty(Launches(0));
             settings.ActivateWeb = true;
@@ -130,7 +130,7 @@ namespace tests
         {
             Form1 bar = Bar();
             Item(bar, "mivaNiaToolStripMenuItem").PerformClick();
-            Assert.Equal("http://www.mivania.com", Get<TextBox>(bar, "Seearch").Text);
+            Assert.Equal("http://www.mivania.com", Get<TextBox>(bar, "Search").Text);
         }
 
         [Fact]

@@ -29,7 +29,7 @@ namespace debug
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form1));
-            this.Brain = new System.Windows.Forms.MenuStrip();
+            this.menuStrip1 = new System.Windows.Forms.MenuStrip();
             this.settingsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.backgroundImageToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.skinToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -89,27 +89,27 @@ namespace debug
             this.restartToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
             this.exitToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
-            this.Seearch = new System.Windows.Forms.TextBox();
+            this.Search = new System.Windows.Forms.TextBox();
             this.pictureBox1 = new System.Windows.Forms.PictureBox();
             this.textBox1 = new System.Windows.Forms.TextBox();
-            this.Brain.SuspendLayout();
+            this.menuStrip1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).BeginInit();
             this.SuspendLayout();
             // 
-            // Brain
+            // menuStrip1
             // 
-            this.Brain.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.menuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.settingsToolStripMenuItem,
             this.profilesToolStripMenuItem,
             this.mISCToolStripMenuItem,
             this.graphicsToolStripMenuItem,
             this.exitToolStripMenuItem,
             this.toolStripMenuItem1});
-            this.Brain.Location = new System.Drawing.Point(0, 84);
-            this.Brain.Name = "Brain";
-            this.Brain.Size = new System.Drawing.Size(415, 24);
-            this.Brain.TabIndex = 0;
-            this.Brain.Text = "menuStrip1";
+            this.menuStrip1.Location = new System.Drawing.Point(0, 84);
+            this.menuStrip1.Name = "menuStrip1";
+            this.menuStrip1.Size = new System.Drawing.Size(415, 24);
+            this.menuStrip1.TabIndex = 0;
+            this.menuStrip1.Text = "menuStrip1";
             // 
             // settingsToolStripMenuItem
             // 
@@ -565,12 +565,12 @@ namespace debug
             this.toolStripMenuItem1.Size = new System.Drawing.Size(27, 20);
             this.toolStripMenuItem1.Text = "()";
             // 
-            // Seearch
+            // Search
             // 
-            this.Seearch.Location = new System.Drawing.Point(12, 12);
-            this.Seearch.Name = "Seearch";
-            this.Seearch.Size = new System.Drawing.Size(391, 20);
-            this.Seearch.TabIndex = 1;
+            this.Search.Location = new System.Drawing.Point(12, 12);
+            this.Search.Name = "Search";
+            this.Search.Size = new System.Drawing.Size(391, 20);
+            this.Search.TabIndex = 1;
             // 
             // pictureBox1
             // 
@@ -597,20 +597,20 @@ namespace debug
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(415, 107);
             this.Controls.Add(this.textBox1);
-            this.Controls.Add(this.Seearch);
-            this.Controls.Add(this.Brain);
+            this.Controls.Add(this.Search);
+            this.Controls.Add(this.menuStrip1);
             this.Controls.Add(this.pictureBox1);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
             this.KeyPreview = true;
-            this.MainMenuStrip = this.Brain;
+            this.MainMenuStrip = this.menuStrip1;
             this.Name = "Form1";
             this.Opacity = 0.5D;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Load += new System.EventHandler(this.Form1_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.Form1_KeyDown);
-            this.Brain.ResumeLayout(false);
-            this.Brain.PerformLayout();
+            this.menuStrip1.ResumeLayout(false);
+            this.menuStrip1.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
@@ -619,7 +619,7 @@ namespace debug
 
         #endregion
 
-        private System.Windows.Forms.MenuStrip Brain;
+        private System.Windows.Forms.MenuStrip menuStrip1;
         private System.Windows.Forms.ToolStripMenuItem settingsToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem backgroundImageToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem skinToolStripMenuItem;
@@ -660,7 +660,7 @@ namespace debug
         private System.Windows.Forms.ToolStripMenuItem pinkToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem visiablityToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem graphicsToolStripMenuItem;
-        private System.Windows.Forms.TextBox Seearch;
+        private System.Windows.Forms.TextBox Search;
         private System.Windows.Forms.ToolStripMenuItem loginToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem registerToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem exitToolStripMenuItem;

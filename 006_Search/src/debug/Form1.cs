@@ -83,13 +83,13 @@ namespace debug
                     try
                     {
                         if (debug.Properties.Settings.Default.FireFox86)
-                           Process.Start(firefox86, Seearch.Text);
+                           Process.Start(firefox86, Search.Text);
                         if (debug.Properties.Settings.Default.FireFox)
-                            Process.Start(firefox, Seearch.Text);
+                            Process.Start(firefox, Search.Text);
                         if (debug.Properties.Settings.Default.Chromex86)
-                            Process.Start(Chromex86, Seearch.Text);
+                            Process.Start(Chromex86, Search.Text);
                         if (debug.Properties.Settings.Default.Chrome)
-                            Process.Start(Chrome, Seearch.Text);
+                            Process.Start(Chrome, Search.Text);
                     }
                     catch (Exception ex)
                     {
@@ -141,19 +141,19 @@ namespace debug
             {
                 textBox1.Visible = true;
                 textBox1.Text = Core.YahooSearchText;
-                Seearch.Text = Core.YahooImageText;
+                Search.Text = Core.YahooImageText;
             }
-            // Clear runs whether or not the provider is on, so Seearch always ends Form1_Load
+            // Clear runs whether or not the provider is on, so Search always ends Form1_Load
             // empty.
-            Seearch.Clear();
+            Search.Clear();
 
             if (debug.Properties.Settings.Default.Bing == true)
             {
                 textBox1.Visible = true;
                 textBox1.Text = Core.BingSearchtext;
-                Seearch.Text = Core.BingImageText;
+                Search.Text = Core.BingImageText;
             }
-            Seearch.Clear();
+            Search.Clear();
 
 
 
@@ -165,18 +165,18 @@ namespace debug
             {
                 textBox1.Visible = true;
                 textBox1.Text = Core.MsnSearchText;
-                Seearch.Text = Core.MsnImageText;
+                Search.Text = Core.MsnImageText;
             }
-            Seearch.Clear();
+            Search.Clear();
 
 
             if (debug.Properties.Settings.Default.Google == true)
             {
                 textBox1.Visible = true;
                 textBox1.Text = Core.GoogleSearchText;
-                Seearch.Text = Core.GoogleImageText;
+                Search.Text = Core.GoogleImageText;
             }
-            Seearch.Clear();
+            Search.Clear();
 
 
 
@@ -479,7 +479,7 @@ namespace debug
         {
             // Only fills the search box. Nothing opens until Enter is pressed with web launching
             // enabled.
-            Seearch.Text = "http://www.mivania.com";
+            Search.Text = "http://www.mivania.com";
         }
 
 
