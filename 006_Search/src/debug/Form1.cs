@@ -24,11 +24,11 @@ namespace debug
         /// must stay the parent folders of the exe paths above, or the label and the launched exe
         /// can disagree.
         /// </summary>
-        public string LChromex86 = "C:\\Program Files (x86)\\Google\\Chrome\\Application";
-        public string RChrome = "C:\\Program Files\\Google\\Chrome\\Application";
+        public string Chromex86Folder = "C:\\Program Files (x86)\\Google\\Chrome\\Application";
+        public string ChromeFolder = "C:\\Program Files\\Google\\Chrome\\Application";
 
-        public string Dfirefox86 = "C:\\Program Files (x86)\\Mozilla Firefox";
-        public string Rfirefox = "C:\\Program Files\\Mozilla Firefox";
+        public string firefox86Folder = "C:\\Program Files (x86)\\Mozilla Firefox";
+        public string firefoxFolder = "C:\\Program Files\\Mozilla Firefox";
 
         #region fix
         public bool FixChrome = false;
@@ -106,30 +106,30 @@ namespace debug
             // The labels set here are the exact strings the click handlers compare against.
             // Changing "FireFox (X86)" or "Chrome (x86)" in one place but not the other sends a
             // click down the other branch.
-            if (Directory.Exists(Dfirefox86))
+            if (Directory.Exists(firefox86Folder))
             {
                 toolStripMenuItem2.Text = "FireFox (X86)";
             }
-            else if (Directory.Exists(Rfirefox))
+            else if (Directory.Exists(firefoxFolder))
             {
                 toolStripMenuItem2.Text = "FireFox";
             }
             else
-                if (Rfirefox == FixFireFox.ToString())
+                if (firefoxFolder == FixFireFox.ToString())
                 {
                     toolStripMenuItem2.Text = "(=";
                 }
 
-            if (Directory.Exists(LChromex86))
+            if (Directory.Exists(Chromex86Folder))
             {
                 toolStripMenuItem3.Text = "Chrome (x86)";
             }
-            else if (Directory.Exists(RChrome))
+            else if (Directory.Exists(ChromeFolder))
             {
                 toolStripMenuItem3.Text = "Chrome";
             }
             else
-                if (RChrome == FixChrome.ToString())
+                if (ChromeFolder == FixChrome.ToString())
                 {
                     toolStripMenuItem2.Text = "(=";
                 }
