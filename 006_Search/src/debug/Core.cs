@@ -9,7 +9,7 @@ namespace debug
         public static string GoogleImageText = new Google.Bundle().BoxImageText;
         public static string YahooSearchText = new Yahoo.YahooBundle().YahooSeachText;
         public static string YahooImageText = new Yahoo.YahooBundle().YahooImageText;
-        public static string BingSearchtext = new Bing.BingBundle().BingSearchText;
+        public static string BingSearchText = new Bing.BingBundle().BingSearchText;
         public static string BingImageText = new Bing.BingBundle().BingImageText;
         // There is no MSN bundle, so its texts stand here.
         public static string MsnSearchText = "MSN Search";

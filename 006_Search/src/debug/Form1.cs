@@ -150,7 +150,7 @@ namespace debug
             if (debug.Properties.Settings.Default.Bing == true)
             {
                 textBox1.Visible = true;
-                textBox1.Text = Core.BingSearchtext;
+                textBox1.Text = Core.BingSearchText;
                 Search.Text = Core.BingImageText;
             }
             Search.Clear();
