@@ -352,7 +352,7 @@ namespace debug
             {
                 Process.Start("debug.exe");
                 Console.WriteLine("heelo");
-                string test = Console.ReadLine();
+                Console.ReadLine();
                 Console.WriteLine("~User");
 
 
