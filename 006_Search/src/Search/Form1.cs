@@ -126,7 +126,7 @@ namespace Search
         /// fewer lines. For example, line 3 skips two lines and returns the third. Each call
         /// reopens the file, so one click reads it up to five times.
         /// </summary>
-        private string Location(int line)
+        private string LocationFile(int line)
         {
             var lines = "Location.dat";
             using (var reader = new StreamReader(lines))
@@ -280,11 +280,11 @@ namespace Search
                     // Custom.dat starts the path on line n of Location.dat. Only the first five
                     // pairs are checked. If Location.dat is missing or shorter, the exception is
                     // caught below and shown as an error box.
-                    if (textBox1.Text == CustomFile(1)) Process.Start(Location(1));
-                    if (textBox1.Text == CustomFile(2)) Process.Start(Location(2));
-                    if (textBox1.Text == CustomFile(3)) Process.Start(Location(3));
-                    if (textBox1.Text == CustomFile(4)) Process.Start(Location(4));
-                    if (textBox1.Text == CustomFile(5)) Process.Start(Location(5));
+                    if (textBox1.Text == CustomFile(1)) Process.Start(LocationFile(1));
+                    if (textBox1.Text == CustomFile(2)) Process.Start(LocationFile(2));
+                    if (textBox1.Text == CustomFile(3)) Process.Start(LocationFile(3));
+                    if (textBox1.Text == CustomFile(4)) Process.Start(LocationFile(4));
+                    if (textBox1.Text == CustomFile(5)) Process.Start(LocationFile(5));
                 }
             }
             catch (Exception ex)
@@ -331,11 +331,11 @@ namespace Search
                     }
                     if (File.Exists("Custom.dat") == true)
                     {
-                        if (textBox1.Text == CustomFile(1)) Process.Start(Location(1));
-                        if (textBox1.Text == CustomFile(2)) Process.Start(Location(2));
-                        if (textBox1.Text == CustomFile(3)) Process.Start(Location(3));
-                        if (textBox1.Text == CustomFile(4)) Process.Start(Location(4));
-                        if (textBox1.Text == CustomFile(5)) Process.Start(Location(5));
+                        if (textBox1.Text == CustomFile(1)) Process.Start(LocationFile(1));
+                        if (textBox1.Text == CustomFile(2)) Process.Start(LocationFile(2));
+                        if (textBox1.Text == CustomFile(3)) Process.Start(LocationFile(3));
+                        if (textBox1.Text == CustomFile(4)) Process.Start(LocationFile(4));
+                        if (textBox1.Text == CustomFile(5)) Process.Start(LocationFile(5));
                     }
                 }
                 catch (Exception ex)

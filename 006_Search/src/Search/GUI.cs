@@ -54,7 +54,7 @@ namespace Search
 
             }
         }
-        private string Location(int line)
+        private string LocationFile(int line)
         {
             string filename = "Location.dat";
 
@@ -147,7 +147,7 @@ namespace Search
         {
             try
             {
-                System.Diagnostics.Process.Start(Location(1)); 
+                System.Diagnostics.Process.Start(LocationFile(1)); 
             }
             catch (Exception ex)
             {
@@ -159,7 +159,7 @@ namespace Search
         {
             try
             {
-                System.Diagnostics.Process.Start(Location(2));
+                System.Diagnostics.Process.Start(LocationFile(2));
             }
             catch (Exception ex)
             {
@@ -171,7 +171,7 @@ namespace Search
         {
             try
             {
-                System.Diagnostics.Process.Start(Location(3));
+                System.Diagnostics.Process.Start(LocationFile(3));
             }
             catch (Exception ex)
             {
@@ -183,7 +183,7 @@ namespace Search
         {
             try
             {
-                System.Diagnostics.Process.Start(Location(4));
+                System.Diagnostics.Process.Start(LocationFile(4));
             }
             catch (Exception ex)
             {
@@ -195,7 +195,7 @@ namespace Search
         {
             try
             {
-                System.Diagnostics.Process.Start(Location(5));
+                System.Diagnostics.Process.Start(LocationFile(5));
             }
             catch (Exception ex)
             {
