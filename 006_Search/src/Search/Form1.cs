@@ -95,7 +95,7 @@ namespace Search
                 {
                     // The file is loaded once and copied into two separate Bitmaps, so it is
                     // not kept open while the bar runs.
-                    using (Bitmap image = new Bitmap(@Properties.Settings.Default.FileBay1))
+                    using (Bitmap image = new Bitmap(Properties.Settings.Default.FileBay1))
                     {
                         pictureBox1.Image = new Bitmap(image);
                         label1.Image = new Bitmap(image);
@@ -128,8 +128,7 @@ namespace Search
         /// </summary>
         private string LocationFile(int line)
         {
-            var lines = "Location.dat";
-            using (var reader = new StreamReader(lines))
+            using (var reader = new StreamReader("Location.dat"))
             {
                 for (int i = 1; i < line; i++)
                     reader.ReadLine();
@@ -143,8 +142,7 @@ namespace Search
         /// </summary>
         public string CustomFile(int line)
         {
-            var lines = "Custom.dat";
-            using (var reader = new StreamReader(lines))
+            using (var reader = new StreamReader("Custom.dat"))
             {
                 for (int i = 1; i < line; i++)
                     reader.ReadLine();
@@ -157,8 +155,7 @@ namespace Search
         /// </summary>
         private string GetLine(int line)
         {
-            var lines = "Default.dll";
-            using (var reader = new StreamReader(lines))
+            using (var reader = new StreamReader("Default.dll"))
             {
                 for (int i = 1; i < line; i++)
                     reader.ReadLine();

@@ -23,7 +23,7 @@ namespace Search
         {
             if (Directory.Exists(@"C:\Program Files (x86)\Google\Chrome"))
             {
-                web.Text = "Google Chrome (x86)"; ;
+                web.Text = "Google Chrome (x86)";
 
             }
             else if (Directory.Exists(@"C:\Program Files\Google\Chrome"))
@@ -56,9 +56,7 @@ namespace Search
         }
         private string LocationFile(int line)
         {
-            string filename = "Location.dat";
-
-            using (StreamReader file = new StreamReader(filename))
+            using (StreamReader file = new StreamReader("Location.dat"))
             {
                 for (int j = 1; j < line; j++) file.ReadLine();
                 return file.ReadLine();
@@ -66,11 +64,10 @@ namespace Search
         }
         public string CustomFile(int line)
         {
-            string customfile = "Custom.dat";
-            using (StreamReader divit = new StreamReader(customfile))
+            using (StreamReader file = new StreamReader("Custom.dat"))
             {
-                for (int k = 1; k < line; k++) divit.ReadLine();
-                return divit.ReadLine();
+                for (int k = 1; k < line; k++) file.ReadLine();
+                return file.ReadLine();
             }
         }
 
