@@ -86,7 +86,7 @@ namespace tests
         public void S6_ActivateWebStartsFirefoxWithTheText_ByEnterAndByTheButton()
         {
             Form1 bar = Bar();
-            Get<CheckBox>(bar, "WeBox").Checked = true;
+            Get<CheckBox>(bar, "WebBox").Checked = true;
             Get<TextBox>(bar, "textBox1").Text = "red \"fox\"";
             Key(bar, Keys.Enter);
             Get<Button>(bar, "button1").PerformClick();

@@ -23,7 +23,7 @@ namespace Search
         private TextBox textBox1;
         private Label label1;
         private Label label2;
-        private CheckBox WeBox;
+        private CheckBox WebBox;
         public PictureBox pictureBox1;
         private CheckBox checkBox1;
         private CheckBox checkBox2;
@@ -171,7 +171,7 @@ namespace Search
         /// </summary>
         private void SearchWeb()
         {
-            if (WeBox.Checked == true)
+            if (WebBox.Checked == true)
                 Process.Start(@"C:\Program Files (x86)\Mozilla Firefox\firefox.exe", "\"" + textBox1.Text.Replace("\"", "") + "\"");
 
             // A search is sent only when the checkbox caption still equals the
@@ -396,7 +396,7 @@ namespace Search
             this.textBox1 = new TextBox();
             this.label1 = new Label();
             this.label2 = new Label();
-            this.WeBox = new CheckBox();
+            this.WebBox = new CheckBox();
             this.pictureBox1 = new PictureBox();
             this.checkBox1 = new CheckBox();
             this.checkBox2 = new CheckBox();
@@ -444,16 +444,16 @@ namespace Search
             this.label2.TabIndex = 3;
             this.label2.Text = "QuickSearch Build [0004]";
             // 
-            // WeBox
+            // WebBox
             // 
-            this.WeBox.AutoSize = true;
-            this.WeBox.BackColor = Color.Transparent;
-            this.WeBox.Location = new Point(12, 85);
-            this.WeBox.Name = "WeBox";
-            this.WeBox.Size = new Size(91, 17);
-            this.WeBox.TabIndex = 4;
-            this.WeBox.Text = "Activate Web";
-            this.WeBox.UseVisualStyleBackColor = false;
+            this.WebBox.AutoSize = true;
+            this.WebBox.BackColor = Color.Transparent;
+            this.WebBox.Location = new Point(12, 85);
+            this.WebBox.Name = "WebBox";
+            this.WebBox.Size = new Size(91, 17);
+            this.WebBox.TabIndex = 4;
+            this.WebBox.Text = "Activate Web";
+            this.WebBox.UseVisualStyleBackColor = false;
             // 
             // pictureBox1
             // 
@@ -504,7 +504,7 @@ namespace Search
             this.Controls.Add(this.label3);
             this.Controls.Add(this.checkBox2);
             this.Controls.Add(this.checkBox1);
-            this.Controls.Add(this.WeBox);
+            this.Controls.Add(this.WebBox);
             this.Controls.Add(this.label2);
             this.Controls.Add(this.label1);
             this.Controls.Add(this.textBox1);
