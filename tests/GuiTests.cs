@@ -18,7 +18,7 @@ namespace tests
             Directory.CreateDirectory(@"C:\Program Files (x86)\Google\Chrome");
             Directory.CreateDirectory(@"C:\Program Files\Mozilla Firefox");
             GUI gui = Open(new GUI());
-            Assert.Equal("Google Chrome (x86)", gui.web.Text);
+            Assert.Equal("Google Chrome (x86)", gui.Default1.Text);
             Assert.Equal("Firefox", Item(gui, "Default2").Text);
             Assert.Contains(gui.MdiChildren, f => f is Cust);
         }
@@ -70,7 +70,7 @@ namespace tests
                 Item(gui, "yesToolStripMenuItem").PerformClick();
                 Item(gui, "yesToolStripMenuItem1").PerformClick();
             }
-            Assert.Equal("Google Chrome (x86)", gui.web.Text);
+            Assert.Equal("Google Chrome (x86)", gui.Default1.Text);
             Assert.True(File.Exists("Chrome(x86)"));
             Assert.True(File.Exists("firefox"));
             Assert.False(File.Exists("Chrome") || File.Exists("firefox86"));

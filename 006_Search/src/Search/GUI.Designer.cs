@@ -64,7 +64,7 @@ namespace Search
             this.myMusicToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.myPicturesToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.defaultWebBrowserToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.web = new System.Windows.Forms.ToolStripMenuItem();
+            this.Default1 = new System.Windows.Forms.ToolStripMenuItem();
             this.setToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.yesToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.noToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -371,7 +371,7 @@ namespace Search
             // defaultWebBrowserToolStripMenuItem
             // 
             this.defaultWebBrowserToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.web,
+            this.Default1,
             this.Default2,
             this.Default3,
             this.Default4});
@@ -379,14 +379,14 @@ namespace Search
             this.defaultWebBrowserToolStripMenuItem.Size = new System.Drawing.Size(181, 22);
             this.defaultWebBrowserToolStripMenuItem.Text = "Default WebBrowser";
             // 
-            // web
+            // Default1
             // 
-            this.web.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.Default1.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.setToolStripMenuItem});
-            this.web.Name = "web";
-            this.web.Size = new System.Drawing.Size(152, 22);
-            this.web.Text = "1";
-            this.web.Click += new System.EventHandler(this.Default1_Click);
+            this.Default1.Name = "Default1";
+            this.Default1.Size = new System.Drawing.Size(152, 22);
+            this.Default1.Text = "1";
+            this.Default1.Click += new System.EventHandler(this.Default1_Click);
             // 
             // setToolStripMenuItem
             // 
@@ -621,7 +621,7 @@ namespace Search
         private System.Windows.Forms.ToolStripMenuItem myMusicToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem myPicturesToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem defaultWebBrowserToolStripMenuItem;
-        public System.Windows.Forms.ToolStripMenuItem web;
+        public System.Windows.Forms.ToolStripMenuItem Default1;
         private System.Windows.Forms.ToolStripMenuItem setToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem yesToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem noToolStripMenuItem;

@@ -23,12 +23,12 @@ namespace Search
         {
             if (Directory.Exists(@"C:\Program Files (x86)\Google\Chrome"))
             {
-                web.Text = "Google Chrome (x86)";
+                Default1.Text = "Google Chrome (x86)";
 
             }
             else if (Directory.Exists(@"C:\Program Files\Google\Chrome"))
             {
-                web.Text = "Google Chrome";
+                Default1.Text = "Google Chrome";
             }
             if (Directory.Exists(@"C:\Program Files (x86)\Mozilla Firefox"))
             {
@@ -252,13 +252,13 @@ namespace Search
         {
             if (File.Exists(Chromex86))
             {
-                web.Text = "Google Chrome (x86)";
+                Default1.Text = "Google Chrome (x86)";
                 File.Create("Chrome(x86)").Close();
 
             }
             else if (File.Exists(Chrome))
             {
-                web.Text = "Google Chrome";
+                Default1.Text = "Google Chrome";
                 File.Create("Chrome").Close();
             }
             
