@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Diagnostics;
 using System.Drawing;
 using System.IO;
-using System.Security.Principal;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using AOL;
@@ -11,7 +10,6 @@ using Yahoo;
 using Bing;
 using Clock;
 using AutoUpdaterDotNET;
-using Search;
 
 
 
