@@ -27,7 +27,7 @@ namespace tests
         static bool[] Providers() => new[] { settings.Google, settings.Yahoo, settings.Bing, settings.MSN };
 
         [Fact]
-        public void D1_LoadLabelsTheInstalledBrowsersAndShowsTheProvider()
+        public void LoadLabelsTheInstalledBrowsersAndShowsTheProvider()
         {
             Directory.CreateDirectory(@"C:\Program Files (x86)\Mozilla Firefox");
             Directory.CreateDirectory(@"C:\Program Files\Google\Chrome\Application");
@@ -42,7 +42,7 @@ namespace tests
         [InlineData("Yahoo", "Yahoo Search")]
         [InlineData("Bing", "Bing Search")]
         [InlineData("MSN", "MSN Search")]
-        public void D1_EachChosenProviderShowsItsText(string provider, string text)
+        public void EachChosenProviderShowsItsText(string provider, string text)
         {
             Form1 bar = Bar(provider);
             Assert.True(bar.textBox1.Visible);
@@ -50,7 +50,7 @@ namespace tests
         }
 
         [Fact]
-        public void D2_FirefoxAndChromeItemsLeaveOnlyTheirBrowserOn()
+        public void FirefoxAndChromeItemsLeaveOnlyTheirBrowserOn()
         {
             settings.FireFox86 = settings.FireFox = settings.Chromex86 = settings.Chrome = true;
             Form1 bar = Bar();
@@ -61,7 +61,7 @@ namespace tests
         }
 
         [Fact]
-        public void D3_YesLeavesOneProvider_NoClearsAllAndHidesTheBox()
+        public void YesLeavesOneProvider_NoClearsAllAndHidesTheBox()
         {
             Form1 bar = Bar("Google");
             Item(bar, "yesToolStripMenuItem3").PerformClick();
@@ -72,7 +72,7 @@ namespace tests
         }
 
         [Fact]
-        public void D4_EnableAndDenableSaveActivateWeb()
+        public void EnableAndDenableSaveActivateWeb()
         {
             Form1 bar = Bar();
             Item(bar, "enableToolStripMenuItem").PerformClick();
@@ -84,7 +84,7 @@ namespace tests
         }
 
         [Fact]
-        public void D5_EnterStartsTheSavedBrowserWithTheSearchText_OnlyWithActivateWeb()
+        public void EnterStartsTheSavedBrowserWithTheSearchText_OnlyWithActivateWeb()
         {
             settings.FireFox86 = settings.Chromex86 = settings.Chrome = false;
             settings.FireFox = true;
@@ -101,7 +101,7 @@ namespace tests
         }
 
         [Fact]
-        public void D6_BrowseLoadsTheChosenJpgIntoTheBanner()
+        public void BrowseLoadsTheChosenJpgIntoTheBanner()
         {
             string image = Path.Combine(Dir, "skin.jpg");
             using (var bitmap = new Bitmap(8, 8)) bitmap.Save(image, ImageFormat.Jpeg);
@@ -126,7 +126,7 @@ namespace tests
         }
 
         [Fact]
-        public void D7_MivaNiaFillsTheSearchBox()
+        public void MivaNiaFillsTheSearchBox()
         {
             Form1 bar = Bar();
             Item(bar, "mivaNiaToolStripMenuItem").PerformClick();
@@ -134,7 +134,7 @@ namespace tests
         }
 
         [Fact]
-        public void D8_AboutOpensABut()
+        public void AboutOpensABut()
         {
             Form1 bar = Bar();
             Item(bar, "aboutToolStripMenuItem").PerformClick();
@@ -143,7 +143,7 @@ namespace tests
         }
 
         [Fact]
-        public void D10_VisiablityAndCheckEmailSayComingSoon()
+        public void VisiablityAndCheckEmailSayComingSoon()
         {
             Form1 bar = Bar();
             Assert.Equal(new[] { "Coming soon", "Coming soon" }, Boxes(() =>

@@ -13,7 +13,7 @@ namespace tests
     public class GuiTests : Ui
     {
         [Fact]
-        public void G1_LoadLabelsTheInstalledBrowsersAndOpensCust()
+        public void LoadLabelsTheInstalledBrowsersAndOpensCust()
         {
             Directory.CreateDirectory(@"C:\Program Files (x86)\Google\Chrome");
             Directory.CreateDirectory(@"C:\Program Files\Mozilla Firefox");
@@ -24,7 +24,7 @@ namespace tests
         }
 
         [Fact]
-        public void G2_UserLoadsTheBayCaptions_ABayStartsItsLocationLine()
+        public void UserLoadsTheBayCaptions_ABayStartsItsLocationLine()
         {
             GUI gui = Open(new GUI());
             Assert.Contains("Custom.dat", Assert.Single(Boxes(() => Item(gui, "loginToolStripMenuItem").PerformClick())));
@@ -37,7 +37,7 @@ namespace tests
         }
 
         [Fact]
-        public void G4_AnEngineItemSavesFileBay2ForTheNextBar_ClockEnabledSavesYes()
+        public void AnEngineItemSavesFileBay2ForTheNextBar_ClockEnabledSavesYes()
         {
             Settings.Default.FileBay2 = "";
             GUI gui = Open(new GUI());
@@ -52,7 +52,7 @@ namespace tests
         }
 
         [Fact]
-        public void G5_MyFavoritesOpensFavorites()
+        public void MyFavoritesOpensFavorites()
         {
             GUI gui = Open(new GUI());
             Item(gui, "myFavoritesToolStripMenuItem").PerformClick();
@@ -60,7 +60,7 @@ namespace tests
         }
 
         [Fact]
-        public void G6_SetYesWritesTheMarkerOfTheInstalledBrowser_AgainOnASecondClick()
+        public void SetYesWritesTheMarkerOfTheInstalledBrowser_AgainOnASecondClick()
         {
             File.WriteAllText(@"C:\Program Files (x86)\Google\Chrome\Application\chrome.exe", "");
             File.WriteAllText(@"C:\Program Files\Mozilla Firefox\firefox.exe", "");
@@ -77,7 +77,7 @@ namespace tests
         }
 
         [Fact]
-        public void G7_PaRASaysComingSoon()
+        public void PaRASaysComingSoon()
         {
             GUI gui = Open(new GUI());
             Assert.Equal(new[] { "Mini-Game Coming Soon" }, Boxes(() => Item(gui, "paRAComingSoonToolStripMenuItem").PerformClick()));
@@ -96,7 +96,7 @@ namespace tests
         }
 
         [Fact]
-        public void G8_UpdateBy_NoShowsAnEmptyBox_YesChecksTheAppcastOverHttps()
+        public void UpdateBy_NoShowsAnEmptyBox_YesChecksTheAppcastOverHttps()
         {
             UpdateServer.Asked.Clear();
             GUI gui = Open(new GUI());

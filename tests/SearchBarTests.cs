@@ -22,7 +22,7 @@ namespace tests
         }
 
         [Fact]
-        public void S1_FirstStartShowsTheHotkeyHintThenWritesTheDefaultKeywords()
+        public void FirstStartShowsTheHotkeyHintThenWritesTheDefaultKeywords()
         {
             Settings.Default.FileBay2 = "Google";
             Assert.Equal(new[] { " You Must Hit F10 to view Keyboard hotkeys" }, Boxes(() => Open(new Form1())));
@@ -30,7 +30,7 @@ namespace tests
         }
 
         [Fact]
-        public void S2_CaptionsComeFromTheNamedEngine_AnyOtherValueSaysNotDetected()
+        public void CaptionsComeFromTheNamedEngine_AnyOtherValueSaysNotDetected()
         {
             Form1 yahoo = Bar("Yahoo");
             Assert.Equal("Yahoo Search", Get<CheckBox>(yahoo, "checkBox1").Text);
@@ -41,7 +41,7 @@ namespace tests
         }
 
         [Fact]
-        public void S3_BackgroundFillsTheBarOnlyOnceDefaultDllExists()
+        public void BackgroundFillsTheBarOnlyOnceDefaultDllExists()
         {
             string image = Path.Combine(Dir, "back.jpg");
             using (var bitmap = new Bitmap(8, 8)) bitmap.Save(image, ImageFormat.Jpeg);
@@ -53,7 +53,7 @@ namespace tests
         }
 
         [Fact]
-        public void S4_DefaultKeywordsStartTheirPrograms_BareWordsGetTheHint()
+        public void DefaultKeywordsStartTheirPrograms_BareWordsGetTheHint()
         {
             Form1 bar = Bar();
             TextBox text = Get<TextBox>(bar, "textBox1");
@@ -70,7 +70,7 @@ namespace tests
         }
 
         [Fact]
-        public void S5_CustomKeywordStartsItsLocationLine_MissingLocationShowsTheError()
+        public void CustomKeywordStartsItsLocationLine_MissingLocationShowsTheError()
         {
             Form1 bar = Bar();
             File.WriteAllLines("Custom.dat", new[] { "mail", "music" });
@@ -83,7 +83,7 @@ namespace tests
         }
 
         [Fact]
-        public void S6_ActivateWebStartsFirefoxWithTheText_ByEnterAndByTheButton()
+        public void ActivateWebStartsFirefoxWithTheText_ByEnterAndByTheButton()
         {
             Form1 bar = Bar();
             Get<CheckBox>(bar, "WebBox").Checked = true;
@@ -99,7 +99,7 @@ namespace tests
         [InlineData("Aol", "checkBox1", "http://aol.com/search?=red%20fox")]
         [InlineData("Bing", "checkBox2", "http://bing.com/image?=red%20fox")]
         [InlineData("Yes", "checkBox1", null)]
-        public void S6_EnterAndTheButtonSearchTheEngineOfTheCheckedBox(string engine, string box, string url)
+        public void EnterAndTheButtonSearchTheEngineOfTheCheckedBox(string engine, string box, string url)
         {
             Form1 bar = Bar(engine);
             Get<CheckBox>(bar, box).Checked = true;
@@ -110,7 +110,7 @@ namespace tests
         }
 
         [Fact]
-        public void S7_F10ShowsTheHotkeys_F2OpensGui_F4OpensHelp()
+        public void F10ShowsTheHotkeys_F2OpensGui_F4OpensHelp()
         {
             Form1 bar = Bar();
             Key(bar, Keys.F10);
@@ -124,7 +124,7 @@ namespace tests
         }
 
         [Fact]
-        public void S7_F5ToF8StartTheirPrograms()
+        public void F5ToF8StartTheirPrograms()
         {
             Form1 bar = Bar();
             var expected = new[] { "/Windows/system32/Taskmgr.exe ", "/Program Files (x86)/Internet Explorer/iexplore.exe ",
